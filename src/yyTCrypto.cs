@@ -48,7 +48,7 @@ public class yyTCrypto<T>
 		yyFastBitConv.GetBytes ( n, bytes );				// 把 BitConvert 轉移至 yyFastBitConv 來使用，並把資料直接儲存到 byte 陣列內。
 
 		for ( int i = 0, max = bytes.Length; max > i; ++i )	// 開始把陣列內的資料逐一相加。
-			checksum += (byte)(bytes [ i ] & 0xff);
+			checksum += bytes [ i ];
 
 		// Two's complement of the byte sum: byte sum plus checksum wraps to 0, e.g. sum 0x05 gives
 		// 0xFB.
